@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class Kaerenai : MonoBehaviour
+{
+    void OnApplicationQuit()
+    {
+        Application.CancelQuit();
+    }
+}

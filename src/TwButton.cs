@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public class TwButton : MonoBehaviour
+{
+    public void onClick()
+    {
+        Application.OpenURL("https://twitter.com/example_developer");
+    }
+
+}
